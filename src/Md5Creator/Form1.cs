@@ -18,6 +18,11 @@ namespace Md5Creator
     #region Prvo i zdravlje
     public partial class Form1 : Form
     {
+        public Form1()
+        {
+            InitializeComponent();
+        }
+
         /// <summary>
         /// Runs on the worker thread: hashes the file named by e.Argument with SHA-1 and puts the
         /// digest bytes in e.Result. It touches no controls; progress reaches the form only through
@@ -550,5 +555,349 @@ namespace Md5Creator
             label20.Text = ProgressBar.Value.ToString();
         }
         #endregion 
+        #region Verifikacija
+        /// <summary>
+        /// Verify. Starts the SHA-1 or SHA-256 worker on the first file of listView1; each
+        /// completion clicks it again for the next file until the queue is empty.
+        /// </summary>
+        private void Button4_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (listView1.Items.Count == 0)
+                {
+                    MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
+                    xDialog.MsgBox.Show("Such items do not exist!", "Windows and Office Genuine ISO Verifier", xDialog.MsgBox.Buttons.OK, xDialog.MsgBox.Icon.Info);
+                    return;
+                }
+                // pictureBox8 stays shown until the queue is empty, so a hidden one marks the
+                // first click of a run: Timer9 and Timer11 count from here.
+                if (!pictureBox8.Visible) { textBox35.Text = listView1.Items.Count.ToString(); stopWatch.Restart(); }
+                listView1.Cursor = Cursors.WaitCursor; listView2.Cursor = Cursors.WaitCursor; label3.Visible = true; label23.Visible = true; label24.Visible = true; label11.Visible = false;
+                ControlBox = false; ProgressBar.Value = 0; ProgressBar.Visible = true; pictureBox8.Visible = true; label41.Visible = true; label44.Visible = true; button7.Visible = false;
+                toolStripStatusLabel1.Visible = true; toolStripStatusLabel2.Visible = true; toolStripStatusLabel3.Visible = true; toolStripStatusLabel4.Visible = true; label4.Visible = false;
+                fajlToolStripMenuItem.Enabled = false; helpPomocToolStripMenuItem.Enabled = false; editToolStripMenuItem.Enabled = false; windowToolStripMenuItem.Enabled = false;
+                osvezi.Enabled = false; GenerateHashButton.Enabled = false; GenerateHashButton1.Enabled = false; SelectFileButton.Enabled = false; btnClear.Enabled = false;
+                button1.Visible = true; button2.Visible = false; button4.Enabled = false; checkSingleISOToolStripMenuItem.Enabled = false;
+                button3.Visible = true;
+                button5.Visible = true;
+                toolStripProgressBar2.Visible = true; toolStripProgressBar1.Visible = true;
+                // Selecting row 0 fills FileTextBox, textBox26, textBox30, textBox31 and the size labels.
+                listView1.Items[0].Selected = true;
+                timer6.Start(); timer9.Start(); timer10.Start(); timer11.Start();
+                if (radioButton1.Checked == true) backgroundWorker3.RunWorkerAsync(FileTextBox.Text);
+                if (radioButton2.Checked == true) backgroundWorker4.RunWorkerAsync(FileTextBox.Text);
+            }
+            catch { }
+        }
+        /// <summary>
+        /// Add files (also File > Open). One listView1 row per file: folder, name, size text,
+        /// extension, size in GB and creation time.
+        /// </summary>
+        private void SelectFileButton_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                OpenFileDialog ofd = new OpenFileDialog();
+                ofd.Multiselect = true;
+                ofd.Title = "Select input files";
+                ofd.Filter = "ISO, IMG, ESD and EXE files|*.iso;*.img;*.esd;*.exe|All files|*.*";
+                if (ofd.ShowDialog(this) != DialogResult.OK) return;
+                foreach (string fajl in ofd.FileNames)
+                {
+                    FileInfo fi = new FileInfo(fajl);
+                    var item = new ListViewItem(new[] { fi.DirectoryName, fi.Name, velicina(fi.Length), fi.Extension, Math.Round(fi.Length / 1073741824m, 2).ToString(), fi.CreationTime.ToString() });
+                    listView1.Items.Add(item); listView1.SmallImageList = imageList1; item.ImageIndex = ikonica(fi.Extension);
+                    FileTextBox.Text = fajl; textBox29.Text = @"        " + fajl;
+                }
+                groupBox3.Text = " Input Files  ( " + listView1.Items.Count + " ) "; label41.Text = "( " + listView1.Items.Count + " ) remaining items";
+                CalculateTotalSize();
+            }
+            catch { }
+        }
+        /// <summary>
+        /// The size text of column 2 and label36.
+        /// </summary>
+        private string velicina(long bajtova)
+        {
+            if (bajtova < 1024) return bajtova + " bytes";
+            if (bajtova < 1048576) return string.Format("{0:0.00} KB", bajtova / 1024f);
+            if (bajtova < 1073741824) return string.Format("{0:0.00} MB", bajtova / 1048576f);
+            return string.Format("{0:0.00} GB", bajtova / 1073741824f);
+        }
+        /// <summary>
+        /// The imageList1 index for an extension, with the casings that TryCheckUsingSHA256 knows.
+        /// </summary>
+        private int ikonica(string ekstenzija)
+        {
+            switch (ekstenzija)
+            {
+                case ".iso": case ".ISO": case ".Iso": return 0;
+                case ".img": case ".IMG": case ".Img": return 1;
+                case ".esd": case ".ESD": case ".Esd": return 2;
+                case ".exe": case ".EXE": case ".Exe": return 3;
+                default: return 4;
+            }
+        }
+        private void FileSize2()
+        {
+            try
+            {
+                FileInfo fi = new FileInfo(FileTextBox.Text);
+                label14.Text = fi.Length.ToString(); label36.Text = velicina(fi.Length);
+            }
+            catch { }
+        }
+        /// <summary>
+        /// label21: bytes of the current file done, from its length in label14 and ProgressBar.
+        /// </summary>
+        private void total()
+        {
+            long bajtova;
+            if (long.TryParse(label14.Text, out bajtova)) label21.Text = (bajtova * ProgressBar.Value / 100).ToString();
+        }
+        /// <summary>
+        /// label22: label21 in whole MB, which total2a writes to label23.
+        /// </summary>
+        private void total1()
+        {
+            long bajtova;
+            if (long.TryParse(label21.Text, out bajtova)) label22.Text = (bajtova / 1048576).ToString();
+        }
+        private void deletesve()
+        {
+            label14.Text = ""; label21.Text = ""; label22.Text = ""; label23.Text = "";
+        }
+        private void sha256()
+        {
+            radioButton2.Checked = true; button4.Text = "Verify (SHA-256)";
+            button4.PerformClick();
+        }
+        private void sakrisingle()
+        {
+            FileTextBox.Visible = false; txtSHA1HashData.Visible = false; textBox1.Visible = false; lblTitle6.Visible = false;
+        }
+        private void otkrisingle()
+        {
+            FileTextBox.Visible = true; txtSHA1HashData.Visible = true; textBox1.Visible = true; lblTitle6.Visible = true;
+        }
+        private void sakrimultiple()
+        {
+            groupBox3.Visible = false; groupBox4.Visible = false;
+        }
+        private void otkrimultiple()
+        {
+            groupBox3.Visible = true; groupBox4.Visible = true;
+        }
+        /// <summary>
+        /// textBox19 keeps its text from the first ':' on (removebefore1: from the first '-' on).
+        /// </summary>
+        private void removebefore()
+        {
+            int i = textBox19.Text.IndexOf(':');
+            if (i >= 0) textBox19.Text = textBox19.Text.Substring(i);
+        }
+        private void removebefore1()
+        {
+            int i = textBox19.Text.IndexOf('-');
+            if (i >= 0) textBox19.Text = textBox19.Text.Substring(i);
+        }
+        #endregion
+        #region Baza
+        /// <summary>
+        /// Starts the lookups: the verdict is "not found" until one of them matches.
+        /// </summary>
+        private void Hashonline1()
+        {
+            lblTitle6.Text = ""; textBox1.Text = "Hash is not found in base!";
+        }
+        /// <summary>
+        /// The shared lookup. A base line is group;HASH;original file name;product. It reads the
+        /// lines of one group (an empty group: the lines that have none; null: every line) and,
+        /// when the hash in txtSHA1HashData is among them, marks it GENUINE with the product and
+        /// the original name in textBox1.
+        /// </summary>
+        private void proveri(string baza, string grupa)
+        {
+            string hash = txtSHA1HashData.Text;
+            uint kljuc = Fnv1aHasher.ComputeStringHash(hash);
+            foreach (string red in baza.Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                string[] polja = red.Split(';');
+                if (polja.Length < 4 || (grupa != null && polja[0] != grupa)) continue;
+                if (Fnv1aHasher.ComputeStringHash(polja[1]) == kljuc && polja[1] == hash)
+                {
+                    lblTitle6.Text = "GENUINE";
+                    textBox1.Text = polja[3] + ": " + polja[2] + Environment.NewLine + polja[2];
+                    return;
+                }
+            }
+        }
+        private void Hash1() { proveri(Resources.sumsha1, "1"); }
+        private void Hash1a() { proveri(Resources.sumsha1, "1a"); }
+        private void Hash2() { proveri(Resources.sumsha1, "2"); }
+        private void Hash2a() { proveri(Resources.sumsha1, "2a"); }
+        private void Hash3() { proveri(Resources.sumsha1, "3"); }
+        private void Hash4() { proveri(Resources.sumsha1, "4"); }
+        private void Hash5() { proveri(Resources.sumsha1, "5"); }
+        private void Hash5a() { proveri(Resources.sumsha1, "5a"); }
+        private void Hash6() { proveri(Resources.sumsha1, "6"); }
+        private void Hash7() { proveri(Resources.sumsha1, "7"); }
+        private void Hash8() { proveri(Resources.sumsha1, "8"); }
+        private void Hash8a() { proveri(Resources.sumsha1, "8a"); }
+        private void Hash9() { proveri(Resources.sumsha1, "9"); }
+        private void Hash10() { proveri(Resources.sumsha1, "10"); }
+        private void Hash10a() { proveri(Resources.sumsha1, "10a"); }
+        private void Hash11() { proveri(Resources.sumsha1, "11"); }
+        private void Hash12() { proveri(Resources.sumsha1, "12"); }
+        private void Hash13() { proveri(Resources.sumsha1, "13"); }
+        private void Hash14() { proveri(Resources.sumsha1, "14"); }
+        private void Hash14a() { proveri(Resources.sumsha1, "14a"); }
+        private void Hash15() { proveri(Resources.sumsha1, "15"); }
+        private void Hash16() { proveri(Resources.sumsha1, "16"); }
+        private void Hash17() { proveri(Resources.sumsha1, "17"); }
+        private void Hash18() { proveri(Resources.sumsha1, "18"); }
+        private void Hash18a() { proveri(Resources.sumsha1, "18a"); }
+        private void Hash19() { proveri(Resources.sumsha1, "19"); }
+        private void Hash20() { proveri(Resources.sumsha1, "20"); }
+        private void Hash20a() { proveri(Resources.sumsha1, "20a"); }
+        private void Hash21() { proveri(Resources.sumsha1, "21"); }
+        private void Hash22() { proveri(Resources.sumsha1, "22"); }
+        private void Hash22a() { proveri(Resources.sumsha1, "22a"); }
+        private void Hash23() { proveri(Resources.sumsha1, "23"); }
+        private void Hash24() { proveri(Resources.sumsha1, "24"); }
+        private void Hash25() { proveri(Resources.sumsha1, "25"); }
+        private void Hash25a() { proveri(Resources.sumsha1, "25a"); }
+        private void Hash26() { proveri(Resources.sumsha1, "26"); }
+        private void Hash27() { proveri(Resources.sumsha1, "27"); }
+        private void Hash28() { proveri(Resources.sumsha1, "28"); }
+        private void Hash28a() { proveri(Resources.sumsha1, "28a"); }
+        private void Hash29() { proveri(Resources.sumsha1, "29"); }
+        private void Hash30() { proveri(Resources.sumsha1, "30"); }
+        private void Hash30a() { proveri(Resources.sumsha1, "30a"); }
+        private void Hash31() { proveri(Resources.sumsha1, "31"); }
+        private void Hash32() { proveri(Resources.sumsha1, "32"); }
+        private void Hash33() { proveri(Resources.sumsha1, "33"); }
+        private void Hash33a() { proveri(Resources.sumsha1, "33a"); }
+        private void Hash34() { proveri(Resources.sumsha1, "34"); }
+        private void Hash35() { proveri(Resources.sumsha1, "35"); }
+        private void Hash35a() { proveri(Resources.sumsha1, "35a"); }
+        private void Hash36() { proveri(Resources.sumsha1, "36"); }
+        private void Hash37() { proveri(Resources.sumsha1, "37"); }
+        private void Hash38() { proveri(Resources.sumsha1, "38"); }
+        private void Hash38a() { proveri(Resources.sumsha1, "38a"); }
+        private void Hash39() { proveri(Resources.sumsha1, "39"); }
+        private void Hash40() { proveri(Resources.sumsha1, "40"); }
+        private void Hash40a() { proveri(Resources.sumsha1, "40a"); }
+        private void Hash41() { proveri(Resources.sumsha1, "41"); }
+        private void Hash42() { proveri(Resources.sumsha1, "42"); }
+        private void Hash42a() { proveri(Resources.sumsha1, "42a"); }
+        private void Hash43() { proveri(Resources.sumsha1, "43"); }
+        private void Hash44() { proveri(Resources.sumsha1, "44"); }
+        private void Hash45() { proveri(Resources.sumsha1, "45"); }
+        private void Hash45a() { proveri(Resources.sumsha1, "45a"); }
+        private void Hash46() { proveri(Resources.sumsha1, "46"); }
+        private void Hash47() { proveri(Resources.sumsha1, "47"); }
+        private void Hash48() { proveri(Resources.sumsha1, "48"); }
+        private void Hash48a() { proveri(Resources.sumsha1, "48a"); }
+        private void Hash49() { proveri(Resources.sumsha1, "49"); }
+        private void Hash50() { proveri(Resources.sumsha1, "50"); }
+        private void Hash50a() { proveri(Resources.sumsha1, "50a"); }
+        private void Hash51() { proveri(Resources.sumsha1, "51"); }
+        private void Hash52() { proveri(Resources.sumsha1, "52"); }
+        private void Hash52a() { proveri(Resources.sumsha1, "52a"); }
+        private void Hash53() { proveri(Resources.sumsha1, "53"); }
+        private void Hash53a() { proveri(Resources.sumsha1, "53a"); }
+        private void Hash54() { proveri(Resources.sumsha1, "54"); }
+        private void dodatak() { proveri(Resources.sumsha1, "dodatak"); }
+        private void dodatak1() { proveri(Resources.sumsha1, "dodatak1"); }
+        private void dodatak2() { proveri(Resources.sumsha1, "dodatak2"); }
+        private void dodatak2a() { proveri(Resources.sumsha1, "dodatak2a"); }
+        private void dodatak2b() { proveri(Resources.sumsha1, "dodatak2b"); }
+        private void HashSHA1() { proveri(Resources.sumsha1, ""); }
+        private void Hash_1() { proveri(Resources.sumsha256, "1"); }
+        private void Hash_1a() { proveri(Resources.sumsha256, "1a"); }
+        private void Hash_2() { proveri(Resources.sumsha256, "2"); }
+        private void Hash_2a() { proveri(Resources.sumsha256, "2a"); }
+        private void Hash_3() { proveri(Resources.sumsha256, "3"); }
+        private void Hash_4() { proveri(Resources.sumsha256, "4"); }
+        private void Hash_5() { proveri(Resources.sumsha256, "5"); }
+        private void Hash_5a() { proveri(Resources.sumsha256, "5a"); }
+        private void Hash_6() { proveri(Resources.sumsha256, "6"); }
+        private void Hash_7() { proveri(Resources.sumsha256, "7"); }
+        private void Hash_8() { proveri(Resources.sumsha256, "8"); }
+        private void Hash_8a() { proveri(Resources.sumsha256, "8a"); }
+        private void Hash_9() { proveri(Resources.sumsha256, "9"); }
+        private void Hash_10() { proveri(Resources.sumsha256, "10"); }
+        private void Hash_10a() { proveri(Resources.sumsha256, "10a"); }
+        private void Hash_11() { proveri(Resources.sumsha256, "11"); }
+        private void Hash_12() { proveri(Resources.sumsha256, "12"); }
+        private void Hash_13() { proveri(Resources.sumsha256, "13"); }
+        private void Hash_14() { proveri(Resources.sumsha256, "14"); }
+        private void Hash_14a() { proveri(Resources.sumsha256, "14a"); }
+        private void Hash_15() { proveri(Resources.sumsha256, "15"); }
+        private void Hash_16() { proveri(Resources.sumsha256, "16"); }
+        private void Hash_17() { proveri(Resources.sumsha256, "17"); }
+        private void Hash_18() { proveri(Resources.sumsha256, "18"); }
+        private void Hash_18a() { proveri(Resources.sumsha256, "18a"); }
+        private void Hash_19() { proveri(Resources.sumsha256, "19"); }
+        private void Hash_20() { proveri(Resources.sumsha256, "20"); }
+        private void Hash_20a() { proveri(Resources.sumsha256, "20a"); }
+        private void Hash_21() { proveri(Resources.sumsha256, "21"); }
+        private void Hash_22() { proveri(Resources.sumsha256, "22"); }
+        private void Hash_22a() { proveri(Resources.sumsha256, "22a"); }
+        private void Hash_23() { proveri(Resources.sumsha256, "23"); }
+        private void Hash_24() { proveri(Resources.sumsha256, "24"); }
+        private void Hash_25() { proveri(Resources.sumsha256, "25"); }
+        private void Hash_25a() { proveri(Resources.sumsha256, "25a"); }
+        private void Hash_26() { proveri(Resources.sumsha256, "26"); }
+        private void Hash_27() { proveri(Resources.sumsha256, "27"); }
+        private void Hash_28() { proveri(Resources.sumsha256, "28"); }
+        private void Hash_28a() { proveri(Resources.sumsha256, "28a"); }
+        private void Hash_29() { proveri(Resources.sumsha256, "29"); }
+        private void Hash_30() { proveri(Resources.sumsha256, "30"); }
+        private void Hash_30a() { proveri(Resources.sumsha256, "30a"); }
+        private void Hash_31() { proveri(Resources.sumsha256, "31"); }
+        private void Hash_32() { proveri(Resources.sumsha256, "32"); }
+        private void Hash_33() { proveri(Resources.sumsha256, "33"); }
+        private void Hash_33a() { proveri(Resources.sumsha256, "33a"); }
+        private void Hash_34() { proveri(Resources.sumsha256, "34"); }
+        private void Hash_35() { proveri(Resources.sumsha256, "35"); }
+        private void Hash_35a() { proveri(Resources.sumsha256, "35a"); }
+        private void Hash_36() { proveri(Resources.sumsha256, "36"); }
+        private void Hash_37() { proveri(Resources.sumsha256, "37"); }
+        private void Hash_38() { proveri(Resources.sumsha256, "38"); }
+        private void Hash_38a() { proveri(Resources.sumsha256, "38a"); }
+        private void Hash_39() { proveri(Resources.sumsha256, "39"); }
+        private void Hash_40() { proveri(Resources.sumsha256, "40"); }
+        private void Hash_40a() { proveri(Resources.sumsha256, "40a"); }
+        private void Hash_41() { proveri(Resources.sumsha256, "41"); }
+        private void Hash_42() { proveri(Resources.sumsha256, "42"); }
+        private void Hash_42a() { proveri(Resources.sumsha256, "42a"); }
+        private void Hash_43() { proveri(Resources.sumsha256, "43"); }
+        private void Hash_44() { proveri(Resources.sumsha256, "44"); }
+        private void Hash_45() { proveri(Resources.sumsha256, "45"); }
+        private void Hash_45a() { proveri(Resources.sumsha256, "45a"); }
+        private void Hash_46() { proveri(Resources.sumsha256, "46"); }
+        private void Hash_47() { proveri(Resources.sumsha256, "47"); }
+        private void Hash_48() { proveri(Resources.sumsha256, "48"); }
+        private void Hash_48a() { proveri(Resources.sumsha256, "48a"); }
+        private void Hash_49() { proveri(Resources.sumsha256, "49"); }
+        private void Hash_50() { proveri(Resources.sumsha256, "50"); }
+        private void Hash_50a() { proveri(Resources.sumsha256, "50a"); }
+        private void Hash_51() { proveri(Resources.sumsha256, "51"); }
+        private void Hash_52() { proveri(Resources.sumsha256, "52"); }
+        private void Hash_52a() { proveri(Resources.sumsha256, "52a"); }
+        private void Hash_53() { proveri(Resources.sumsha256, "53"); }
+        private void Hash_53a() { proveri(Resources.sumsha256, "53a"); }
+        private void Hash_54() { proveri(Resources.sumsha256, "54"); }
+        private void dodatak_() { proveri(Resources.sumsha256, "dodatak"); }
+        private void dodatak_1() { proveri(Resources.sumsha256, "dodatak1"); }
+        private void dodatak_2() { proveri(Resources.sumsha256, "dodatak2"); }
+        private void dodatak_2a() { proveri(Resources.sumsha256, "dodatak2a"); }
+        private void dodatak_2b() { proveri(Resources.sumsha256, "dodatak2b"); }
+        private void HashSHA256() { proveri(Resources.sumsha256, ""); }
+        private void sha1sha256() { proveri(Resources.ostalo, null); }
+        #endregion
     }
 }

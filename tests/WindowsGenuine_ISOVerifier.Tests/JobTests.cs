@@ -140,10 +140,10 @@ namespace WindowsGenuine_ISOVerifier.Tests
             using (var form = Ui.Start())
             {
                 var list = form.Get<ListView>("listView1");
-                form.Call("ContextMenuStrip1_Opening", null, new CancelEventArgs());
+                form.Get<ContextMenuStrip>("contextMenuStrip1").Raise("OnOpening", new CancelEventArgs());
                 Assert.False(form.Get<ToolStripMenuItem>("clearAllToolStripMenuItem").Enabled);
                 form.AddFiles(a, b);
-                form.Call("ContextMenuStrip1_Opening", null, new CancelEventArgs());
+                form.Get<ContextMenuStrip>("contextMenuStrip1").Raise("OnOpening", new CancelEventArgs());
                 Assert.True(form.Get<ToolStripMenuItem>("clearAllToolStripMenuItem").Enabled);
 
                 list.Select(1);
@@ -151,7 +151,7 @@ namespace WindowsGenuine_ISOVerifier.Tests
                 Assert.Equal("Path: " + dir + "\nFile Name: b.iso\nSize: 200 bytes\nExtension: .iso\nCreated: " + File.GetCreationTime(b) + "\n", Clipboard.GetText());
                 form.Get<ToolStripMenuItem>("openSelectedInNotepadToolStripMenuItem1").PerformClick();
                 Assert.Contains("Name: b.iso", Ui.NotepadFile());
-                form.Call("ListView1_DoubleClick");
+                form.Get<ListView>("listView1").Raise("OnDoubleClick");
                 Assert.Contains("Size: 200 bytes", Ui.NotepadFile());
                 form.Get<ToolStripMenuItem>("copyAllToolStripMenuItem").PerformClick();
                 Assert.Contains("File Name: a.iso", Clipboard.GetText());
@@ -196,7 +196,7 @@ namespace WindowsGenuine_ISOVerifier.Tests
                 Assert.Equal("Hashes: SHA1: " + Ultimate64 + "  " + Ultimate64Name + "\n", Clipboard.GetText());
                 form.Get<ToolStripMenuItem>("copySelectedResultToolStripMenuItem").PerformClick();
                 Assert.Equal(genuine + "\n", Clipboard.GetText());
-                form.Call("ListView2_DoubleClick");
+                form.Get<ListView>("listView2").Raise("OnDoubleClick");
                 Assert.Contains("Result of verification: " + genuine, Ui.NotepadFile());
                 form.Get<ToolStripMenuItem>("openSelectedInNotepadToolStripMenuItem").PerformClick();
                 Assert.Contains("Name: win7.iso", Ui.NotepadFile());
@@ -237,7 +237,7 @@ namespace WindowsGenuine_ISOVerifier.Tests
                 form.VerifyAll();
                 var results = form.Get<ListView>("listView2");
                 results.Select(0);
-                form.Call("ContextMenuStrip2_Opening", null, new CancelEventArgs());
+                form.Get<ContextMenuStrip>("contextMenuStrip2").Raise("OnOpening", new CancelEventArgs());
                 var retry = form.Get<ToolStripMenuItem>("tryCheckUsingSHA256ToolStripMenuItem");
                 Assert.True(retry.Available);
                 using (var boxes = new Boxes(form))
@@ -264,7 +264,7 @@ namespace WindowsGenuine_ISOVerifier.Tests
                 form.Complete(3, Ultimate64);
                 var results = form.Get<ListView>("listView2");
                 results.Select(0);
-                form.Call("ContextMenuStrip2_Opening", null, new CancelEventArgs());
+                form.Get<ContextMenuStrip>("contextMenuStrip2").Raise("OnOpening", new CancelEventArgs());
                 var rename = form.Get<ToolStripMenuItem>("renameInputFileToOriginalFileNameToolStripMenuItem");
                 Assert.True(rename.Enabled);
                 rename.PerformClick();
@@ -285,10 +285,10 @@ namespace WindowsGenuine_ISOVerifier.Tests
                 string[] row = null, status = null;
                 form.LargeRun(dir, () =>
                 {
-                    form.Call("Timer10_Tick");
-                    form.Call("Timer6_Tick");
-                    form.Call("Timer9_Tick");
-                    form.Call("Timer11_Tick");
+                    form.Get<Timer>("timer10").Raise("OnTick");
+                    form.Get<Timer>("timer6").Raise("OnTick");
+                    form.Get<Timer>("timer9").Raise("OnTick");
+                    form.Get<Timer>("timer11").Raise("OnTick");
                     row = form.Get<ListView>("listView1").Row(0);
                     status = new[] { form.Get<StatusStrip>("statusStrip1").Items["toolStripStatusLabel3"].Text, form.Text("label46"), form.Text("label47"), form.Get<ListView>("listView1").Columns[2].Text };
                 });
@@ -309,12 +309,9 @@ namespace WindowsGenuine_ISOVerifier.Tests
             {
                 // A box opened while the worker floods the loop closes only when the file is done,
                 // so each list is clicked in a run of its own.
-                using (var boxes = new Boxes(form, DialogResult.OK, form.Get<BackgroundWorker>("backgroundWorker3")))
-                {
-                    form.LargeRun(dir, () => form.Call("ListView1_Click"), 40);
-                    form.LargeRun(dir, () => form.Call("ListView2_Click"), 40);
-                    Assert.Equal(2, boxes.Captions.Count(c => c == "Warning!"));
-                }
+                var captions = form.LargeRun(dir, () => form.Get<ListView>("listView1").Raise("OnClick"), 40)
+                    .Concat(form.LargeRun(dir, () => form.Get<ListView>("listView2").Raise("OnClick"), 40));
+                Assert.Equal(2, captions.Count(c => c == "Warning!"));
             }
         }
 
@@ -329,7 +326,7 @@ namespace WindowsGenuine_ISOVerifier.Tests
                 form.AddFiles(a);
                 var box = form.Get<TextBox>("textBox29");
                 Assert.Equal("        " + a, box.Text);
-                form.Call("TextBox29_MouseEnter");
+                box.Raise("OnMouseEnter");
                 var tip = Ui.ToolTipOf(box);
                 Assert.Equal("Full path", tip.ToolTipTitle);
                 Assert.Equal(a, tip.GetToolTip(box));

@@ -93,15 +93,15 @@ namespace WindowsGenuine_ISOVerifier.Tests
                 var bar = form.Get<ProgressBar>("ProgressBar");
                 form.Get<TextBox>("textBox35").Text = "2";
                 bar.Value = 40;
-                form.Call("Timer9_Tick");
+                form.Get<Timer>("timer9").Raise("OnTick");
                 Assert.Equal("20%", form.Text("label46"));
                 bar.Value = 60;
-                form.Call("Timer9_Tick");
+                form.Get<Timer>("timer9").Raise("OnTick");
                 Assert.Equal(30, ((ToolStripProgressBar)form.Get<StatusStrip>("statusStrip1").Items["toolStripProgressBar2"]).Value);
                 Assert.Equal("32%", form.Text("label46"));
                 form.Get<TextBox>("textBox35").Text = "0";
                 bar.Value = 80;
-                form.Call("Timer9_Tick");
+                form.Get<Timer>("timer9").Raise("OnTick");
                 Assert.Equal("32%", form.Text("label46"));
             }
         }
@@ -118,10 +118,10 @@ namespace WindowsGenuine_ISOVerifier.Tests
                 form.Get<ListView>("listView1").Select(0);
                 var bar = form.Get<ProgressBar>("ProgressBar");
                 bar.Value = 50;
-                form.Call("Timer12_Tick");
+                form.Get<Timer>("timer12").Raise("OnTick");
                 Assert.Equal(new[] { "805306368", "768", "768.00 MB" }, new[] { form.Text("label21"), form.Text("label22"), form.Text("label23") });
                 bar.Value = 100;
-                form.Call("Timer12_Tick");
+                form.Get<Timer>("timer12").Raise("OnTick");
                 Assert.Equal("1.50 GB", form.Text("label23"));
             }
         }
@@ -137,7 +137,7 @@ namespace WindowsGenuine_ISOVerifier.Tests
                 Func<int, bool> offered = row =>
                 {
                     results.Select(row);
-                    form.Call("ContextMenuStrip2_Opening", null, new CancelEventArgs());
+                    form.Get<ContextMenuStrip>("contextMenuStrip2").Raise("OnOpening", new CancelEventArgs());
                     return retry.Available;
                 };
                 form.AddFiles(Ui.MakeFile(dir, "win7.iso", 10));

@@ -41,6 +41,12 @@ namespace WindowsGenuine_ISOVerifier.Tests
             return info.Invoke(form, args);
         }
 
+        /// <summary>Raises an event of a control, timer, menu or worker through its On… method.</summary>
+        public static void Raise(this object target, string on, EventArgs args = null)
+        {
+            target.GetType().GetMethods(Private).First(m => m.Name == on && m.GetParameters().Length == 1).Invoke(target, new object[] { args ?? EventArgs.Empty });
+        }
+
         public static string Text(this Form1 form, string name)
         {
             return form.Get<Control>(name).Text;
@@ -63,7 +69,7 @@ namespace WindowsGenuine_ISOVerifier.Tests
                 }
             };
             timer.Start();
-            form.Call("SelectFileButton_Click");
+            form.Get<Button>("SelectFileButton").PerformClick();
             timer.Dispose();
         }
 
@@ -97,25 +103,30 @@ namespace WindowsGenuine_ISOVerifier.Tests
 
         /// <summary>
         /// Verifies a large (sparse) file with SHA-1: once its worker has made progress, runs the
-        /// action and then clicks Abort, and pumps until the worker has stopped.
+        /// action and then clicks Abort, and pumps until the worker has stopped. It answers the boxes
+        /// that open meanwhile and gives their captions.
         /// </summary>
-        public static void LargeRun(this Form1 form, string dir, Action whileHashing, int megabytes = 300)
+        public static List<string> LargeRun(this Form1 form, string dir, Action whileHashing, int megabytes = 300)
         {
             string path = Path.Combine(dir, "large.iso");
             using (var stream = File.Create(path)) stream.SetLength((long)megabytes << 20);
             form.AddFiles(path);
             var worker = form.Get<System.ComponentModel.BackgroundWorker>("backgroundWorker3");
             bool aborted = false;
-            worker.ProgressChanged += (s, e) =>
+            using (var boxes = new Boxes(form, DialogResult.OK, worker))
             {
-                if (e.ProgressPercentage < 2 || aborted) return;
-                aborted = true;
-                whileHashing();
-                form.Get<Button>("button3").PerformClick();
-            };
-            form.Get<Button>("button4").PerformClick();
-            PumpUntil(() => aborted && !worker.IsBusy);
-            Application.DoEvents();
+                worker.ProgressChanged += (s, e) =>
+                {
+                    if (e.ProgressPercentage < 2 || aborted) return;
+                    aborted = true;
+                    whileHashing();
+                    form.Get<Button>("button3").PerformClick();
+                };
+                form.Get<Button>("button4").PerformClick();
+                PumpUntil(() => aborted && !worker.IsBusy);
+                Application.DoEvents();
+                return boxes.Captions;
+            }
         }
 
         /// <summary>
@@ -128,7 +139,7 @@ namespace WindowsGenuine_ISOVerifier.Tests
             form.Get<ListView>("listView1").Items[0].Selected = true;
             using (var boxes = new Boxes(form))
             {
-                form.Call("BackgroundWorker" + worker + "_RunWorkerCompleted", null, new System.ComponentModel.RunWorkerCompletedEventArgs(digest, null, false));
+                form.Get<System.ComponentModel.BackgroundWorker>("backgroundWorker" + worker).Raise("OnRunWorkerCompleted", new System.ComponentModel.RunWorkerCompletedEventArgs(digest, null, false));
             }
         }
 
@@ -197,7 +208,7 @@ namespace WindowsGenuine_ISOVerifier.Tests
 
         void Answer(object sender, EventArgs e)
         {
-            foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f != main && f.Visible && f.DialogResult == DialogResult.None && f.GetType().DeclaringType != typeof(CommonDialog)).ToList())
+            foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f != main && f.Visible && f.DialogResult == DialogResult.None).ToList())
             {
                 Captions.Add(box.Text);
                 box.DialogResult = answer;

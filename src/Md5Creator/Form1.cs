@@ -35,6 +35,7 @@ namespace Md5Creator
             {
                 long totalBytes = stream.Length;
                 long readBytes = 0;
+                int percent = -1;
 
                 byte[] buf1 = new byte[1024 * 4];
                 int len1 = stream.Read(buf1, 0, buf1.Length);
@@ -76,8 +77,10 @@ namespace Md5Creator
                     // soon as the last read finishes. Example: a 10,000-byte file has 8,192 bytes
                     // read after the second read, giving (int)(8192 * 100 / 10000) = 81. A
                     // zero-length file divides by zero in double arithmetic, and the cast of the
-                    // resulting NaN to int is not a value from 0 to 100.
-                    backgroundWorker3.ReportProgress((int)(readBytes * 100d / totalBytes));
+                    // resulting NaN to int is not a value from 0 to 100. Only a new percentage is
+                    // reported: a report for every chunk floods the UI thread, which under Mono
+                    // then neither paints nor takes a click (Abort) until the file is done.
+                    if ((int)(readBytes * 100d / totalBytes) != percent) backgroundWorker3.ReportProgress(percent = (int)(readBytes * 100d / totalBytes));
 
                     if (len1 == 0) 
                         break;
@@ -507,6 +510,7 @@ namespace Md5Creator
             {
                 long totalBytes = stream.Length;
                 long readBytes = 0;
+                int percent = -1;
 
                 byte[] buf1 = new byte[1024 * 4];
                 int len1 = stream.Read(buf1, 0, buf1.Length);
@@ -533,8 +537,9 @@ namespace Md5Creator
                         sha.TransformBlock(buf2, 0, len2, buf2, 0);
 
                     // As in the SHA-1 worker, progress reaches 100 once the last read is done, and
-                    // a zero-length file gives a NaN percentage.
-                    backgroundWorker4.ReportProgress((int)(readBytes * 100d / totalBytes));
+                    // a zero-length file gives a NaN percentage, and only a new percentage is
+                    // reported.
+                    if ((int)(readBytes * 100d / totalBytes) != percent) backgroundWorker4.ReportProgress(percent = (int)(readBytes * 100d / totalBytes));
 
                     if (len1 == 0) break;
                 }

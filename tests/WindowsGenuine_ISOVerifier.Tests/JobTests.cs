@@ -307,11 +307,14 @@ namespace WindowsGenuine_ISOVerifier.Tests
             string dir = Ui.TempDir();
             using (var form = Ui.Start())
             {
-                // A box opened while the worker floods the loop closes only when the file is done,
-                // so each list is clicked in a run of its own.
-                var captions = form.LargeRun(dir, () => form.Get<ListView>("listView1").Raise("OnClick"), 40)
-                    .Concat(form.LargeRun(dir, () => form.Get<ListView>("listView2").Raise("OnClick"), 40));
-                Assert.Equal(2, captions.Count(c => c == "Warning!"));
+                form.AddFiles(Ui.MakeFile(dir, "a.iso", 100));
+                form.VerifyAll();
+                var captions = form.LargeRun(dir, () =>
+                {
+                    form.Get<ListView>("listView1").Raise("OnClick");
+                    form.Get<ListView>("listView2").Raise("OnClick");
+                });
+                Assert.Equal(new[] { "Warning!", "Warning!" }, captions);
             }
         }
 

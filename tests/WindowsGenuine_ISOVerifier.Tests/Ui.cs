@@ -106,14 +106,14 @@ namespace WindowsGenuine_ISOVerifier.Tests
         /// action and then clicks Abort, and pumps until the worker has stopped. It answers the boxes
         /// that open meanwhile and gives their captions.
         /// </summary>
-        public static List<string> LargeRun(this Form1 form, string dir, Action whileHashing, int megabytes = 300)
+        public static List<string> LargeRun(this Form1 form, string dir, Action whileHashing)
         {
             string path = Path.Combine(dir, "large.iso");
-            using (var stream = File.Create(path)) stream.SetLength((long)megabytes << 20);
+            using (var stream = File.Create(path)) stream.SetLength(300L << 20);
             form.AddFiles(path);
             var worker = form.Get<System.ComponentModel.BackgroundWorker>("backgroundWorker3");
             bool aborted = false;
-            using (var boxes = new Boxes(form, DialogResult.OK, worker))
+            using (var boxes = new Boxes(form))
             {
                 worker.ProgressChanged += (s, e) =>
                 {
@@ -183,42 +183,25 @@ namespace WindowsGenuine_ISOVerifier.Tests
         }
     }
 
-    /// <summary>
-    /// Answers the modal boxes that open while it lives, and keeps their captions. It looks for
-    /// them on a timer and, where a worker floods the message loop so that timers wait, on each
-    /// progress report of that worker (a box then closes only once the flood is over).
-    /// </summary>
+    /// <summary>Answers the modal boxes that open while it lives, and keeps their captions.</summary>
     internal sealed class Boxes : IDisposable
     {
         public readonly List<string> Captions = new List<string>();
         readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
-        readonly Form main;
-        readonly DialogResult answer;
-        readonly System.ComponentModel.BackgroundWorker worker;
 
-        public Boxes(Form main, DialogResult answer = DialogResult.OK, System.ComponentModel.BackgroundWorker worker = null)
+        public Boxes(Form main, DialogResult answer = DialogResult.OK)
         {
-            this.main = main;
-            this.answer = answer;
-            this.worker = worker;
-            timer.Tick += Answer;
-            timer.Start();
-            if (worker != null) worker.ProgressChanged += Answer;
-        }
-
-        void Answer(object sender, EventArgs e)
-        {
-            foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f != main && f.Visible && f.DialogResult == DialogResult.None).ToList())
+            timer.Tick += (s, e) =>
             {
-                Captions.Add(box.Text);
-                box.DialogResult = answer;
-            }
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f != main && f.Visible && f.DialogResult == DialogResult.None).ToList())
+                {
+                    Captions.Add(box.Text);
+                    box.DialogResult = answer;
+                }
+            };
+            timer.Start();
         }
 
-        public void Dispose()
-        {
-            timer.Dispose();
-            if (worker != null) worker.ProgressChanged -= Answer;
-        }
+        public void Dispose() { timer.Dispose(); }
     }
 }

@@ -839,8 +839,8 @@ namespace Md5Creator
             // 
             this.label16.AutoSize = true;
             this.label16.Location = new System.Drawing.Point(8, 12);
-            this.label16.Size = new System.Drawing.Size(47, 13);
-            this.label16.Text = "Input file:";
+            this.label16.Size = new System.Drawing.Size(0, 13);
+            this.label16.Visible = false;
             this.label16.Name = "label16";
             // 
             // textBox29
@@ -856,8 +856,8 @@ namespace Md5Creator
             // 
             this.label15.AutoSize = true;
             this.label15.Location = new System.Drawing.Point(8, 62);
-            this.label15.Size = new System.Drawing.Size(35, 13);
-            this.label15.Text = "Path:";
+            this.label15.Size = new System.Drawing.Size(0, 13);
+            this.label15.Visible = false;
             this.label15.Name = "label15";
             // 
             // FileTextBox

@@ -578,7 +578,7 @@ namespace Md5Creator
                 // pictureBox8 stays shown until the queue is empty, so a hidden one marks the
                 // first click of a run: Timer9 and Timer11 count from here.
                 if (!pictureBox8.Visible) { textBox35.Text = listView1.Items.Count.ToString(); stopWatch.Restart(); }
-                listView1.Cursor = Cursors.WaitCursor; listView2.Cursor = Cursors.WaitCursor; label3.Visible = true; label23.Visible = true; label24.Visible = true; label11.Visible = false;
+                listView1.Cursor = Cursors.WaitCursor; listView2.Cursor = Cursors.WaitCursor; label3.Visible = true; label23.Visible = true; label24.Visible = true;
                 ControlBox = false; ProgressBar.Value = 0; ProgressBar.Visible = true; pictureBox8.Visible = true; label41.Visible = true; label44.Visible = true; button7.Visible = false;
                 toolStripStatusLabel1.Visible = true; toolStripStatusLabel2.Visible = true; toolStripStatusLabel3.Visible = true; toolStripStatusLabel4.Visible = true; label4.Visible = false;
                 fajlToolStripMenuItem.Enabled = false; helpPomocToolStripMenuItem.Enabled = false; editToolStripMenuItem.Enabled = false; windowToolStripMenuItem.Enabled = false;
@@ -587,8 +587,10 @@ namespace Md5Creator
                 button3.Visible = true;
                 button5.Visible = true;
                 toolStripProgressBar2.Visible = true; toolStripProgressBar1.Visible = true;
-                // Selecting row 0 fills FileTextBox, textBox26, textBox30, textBox31 and the size labels.
-                listView1.Items[0].Selected = true;
+                // Row 0 is the file that the worker hashes and the completion removes: its fields
+                // (FileTextBox, textBox26, textBox30, textBox31, the size labels) are filled from
+                // it even when it was selected already and another file was added since.
+                listView1.Items[0].Selected = true; ListView1_SelectedIndexChanged(sender, e);
                 timer6.Start(); timer9.Start(); timer10.Start(); timer11.Start();
                 if (radioButton1.Checked == true) backgroundWorker3.RunWorkerAsync(FileTextBox.Text);
                 if (radioButton2.Checked == true) backgroundWorker4.RunWorkerAsync(FileTextBox.Text);

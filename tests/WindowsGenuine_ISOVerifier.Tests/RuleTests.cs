@@ -73,6 +73,24 @@ namespace WindowsGenuine_ISOVerifier.Tests
         }
 
         [Fact]
+        public void TheFirstQueuedFileIsTheOneHashedEvenWhenSelectedBeforeAnAdd()
+        {
+            string dir = Ui.TempDir();
+            string a = Ui.MakeFile(dir, "a.iso", 100), b = Ui.MakeFile(dir, "b.iso", 200);
+            using (var form = Ui.Start())
+            using (var sha = System.Security.Cryptography.SHA1.Create())
+            {
+                form.AddFiles(a);
+                form.Get<ListView>("listView1").Select(0);
+                form.AddFiles(b);
+                form.VerifyAll();
+                var results = form.Get<ListView>("listView2");
+                Assert.Equal(new[] { Ui.Hex(sha.ComputeHash(File.ReadAllBytes(a))), "Hash is not found in base!", dir, "100 bytes", "a.iso" }, results.Row(0).Take(5));
+                Assert.Equal(Ui.Hex(sha.ComputeHash(File.ReadAllBytes(b))), results.Row(1)[0]);
+            }
+        }
+
+        [Fact]
         public void VerifyWithAnEmptyQueueOnlySaysSo()
         {
             using (var form = Ui.Start())

@@ -34,11 +34,9 @@ namespace WindowsGenuine_ISOVerifier.Tests
             return (T)typeof(Form1).GetField(name, Private).GetValue(form);
         }
 
-        public static object Call(this Form1 form, string method, params object[] args)
+        public static void Call(this Form1 form, string method)
         {
-            var info = typeof(Form1).GetMethod(method, Private);
-            if (args.Length == 0 && info.GetParameters().Length == 2) args = new object[] { null, EventArgs.Empty };
-            return info.Invoke(form, args);
+            typeof(Form1).GetMethod(method, Private).Invoke(form, null);
         }
 
         /// <summary>Raises an event of a control, timer, menu or worker through its On… method.</summary>

@@ -80,7 +80,8 @@ namespace Md5Creator
                     // resulting NaN to int is not a value from 0 to 100. Only a new percentage is
                     // reported: a report for every chunk floods the UI thread, which under Mono
                     // then neither paints nor takes a click (Abort) until the file is done.
-                    if ((int)(readBytes * 100d / totalBytes) != percent) backgroundWorker3.ReportProgress(percent = (int)(readBytes * 100d / totalBytes));
+                    int now = (int)(readBytes * 100d / totalBytes);
+                    if (now != percent) backgroundWorker3.ReportProgress(percent = now);
 
                     if (len1 == 0) 
                         break;
@@ -539,7 +540,8 @@ namespace Md5Creator
                     // As in the SHA-1 worker, progress reaches 100 once the last read is done, and
                     // a zero-length file gives a NaN percentage, and only a new percentage is
                     // reported.
-                    if ((int)(readBytes * 100d / totalBytes) != percent) backgroundWorker4.ReportProgress(percent = (int)(readBytes * 100d / totalBytes));
+                    int now = (int)(readBytes * 100d / totalBytes);
+                    if (now != percent) backgroundWorker4.ReportProgress(percent = now);
 
                     if (len1 == 0) break;
                 }

@@ -616,7 +616,7 @@ namespace Md5Creator
                 {
                     FileInfo fi = new FileInfo(fajl);
                     var item = new ListViewItem(new[] { fi.DirectoryName, fi.Name, velicina(fi.Length), fi.Extension, Math.Round(fi.Length / 1073741824m, 2).ToString(), fi.CreationTime.ToString() });
-                    listView1.Items.Add(item); listView1.SmallImageList = imageList1; item.ImageIndex = ikonica(fi.Extension);
+                    listView1.Items.Add(item); item.ImageIndex = ikonica(fi.Extension);
                     FileTextBox.Text = fajl; textBox29.Text = @"        " + fajl;
                 }
                 groupBox3.Text = " Input Files  ( " + listView1.Items.Count + " ) "; label41.Text = "( " + listView1.Items.Count + " ) remaining items";

@@ -150,10 +150,10 @@ namespace Md5Creator
             try
             {
                 delupdtefiles();
-                // Resets the first row's path text, which Timer6 prefixes with a progress
-                // percentage during work. This throws on an empty list and the catch ends the
-                // handler.
-                listView1.Items[0].SubItems[0].Text = textBox26.Text;
+                // While a run is on, resets the first row's path text, which Timer6 prefixes with
+                // a progress percentage; textBox26 then holds that row's folder. When idle it holds
+                // the clicked row's, so the first row is left alone.
+                if (pictureBox8.Visible) listView1.Items[0].SubItems[0].Text = textBox26.Text;
                 // pictureBox8 being visible is used as the busy flag. The click is answered with a
                 // warning, and the selection is then cleared by selecting and deselecting item 0.
                 if (pictureBox8.Visible)

@@ -345,11 +345,13 @@ namespace Md5Creator
         }
         /// <summary>
         /// The path of the selection is rebuilt as column 0, the text of textBox25, then column 1.
-        /// Column 3 is read as well, so each row needs at least four subitems.
+        /// Column 3 is read as well, so each row needs at least four subitems. While either worker
+        /// is busy, textBox26, textBox30, textBox31 and the size labels stay those of the file in
+        /// progress, which its completion reads.
         /// </summary>
         private void ListView1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (listView1.SelectedItems.Count > 0)
+            if (listView1.SelectedItems.Count > 0 && !backgroundWorker3.IsBusy && !backgroundWorker4.IsBusy)
             {
                 ListViewItem selected = listView1.SelectedItems[0];
                 FileTextBox.Text = selected.SubItems[0].Text + textBox25.Text + selected.SubItems[1].Text;

@@ -304,17 +304,20 @@ namespace WindowsGenuine_ISOVerifier.Tests
         [Fact]
         public void ClickingEitherListWhileWorkingIsRefused()
         {
-            string dir = Ui.TempDir();
+            string dir = Ui.TempDir(), other = Ui.TempDir();
             using (var form = Ui.Start())
             {
                 form.AddFiles(Ui.MakeFile(dir, "a.iso", 100));
                 form.VerifyAll();
+                var list = form.Get<ListView>("listView1");
                 var captions = form.LargeRun(dir, () =>
                 {
-                    form.Get<ListView>("listView1").Raise("OnClick");
+                    list.Select(1);
+                    list.Raise("OnClick");
                     form.Get<ListView>("listView2").Raise("OnClick");
-                });
+                }, Ui.MakeFile(other, "b.img", 200));
                 Assert.Equal(new[] { "Warning!", "Warning!" }, captions);
+                Assert.Equal(new[] { dir, "large.iso", "300.00 MB" }, list.Row(0).Take(3));
             }
         }
 

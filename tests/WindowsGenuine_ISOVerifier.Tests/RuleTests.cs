@@ -73,20 +73,26 @@ namespace WindowsGenuine_ISOVerifier.Tests
         }
 
         [Fact]
-        public void TheFirstQueuedFileIsTheOneHashedEvenWhenSelectedBeforeAnAdd()
+        public void TheFirstQueuedFileIsTheOneHashedEvenWhenAnotherFoldersRowWasClickedOrSelectedBeforeAnAdd()
         {
-            string dir = Ui.TempDir();
-            string a = Ui.MakeFile(dir, "a.iso", 100), b = Ui.MakeFile(dir, "b.iso", 200);
+            string dir = Ui.TempDir(), other = Ui.TempDir();
+            string a = Ui.MakeFile(dir, "a.iso", 100), b = Ui.MakeFile(other, "b.img", 200), c = Ui.MakeFile(dir, "c.iso", 300);
             using (var form = Ui.Start())
             using (var sha = System.Security.Cryptography.SHA1.Create())
             {
+                var list = form.Get<ListView>("listView1");
                 form.AddFiles(a);
-                form.Get<ListView>("listView1").Select(0);
                 form.AddFiles(b);
+                list.Select(1);
+                list.Raise("OnClick");
+                Assert.Equal(dir, list.Row(0)[0]);
+                list.Select(0);
+                form.AddFiles(c);
                 form.VerifyAll();
                 var results = form.Get<ListView>("listView2");
                 Assert.Equal(new[] { Ui.Hex(sha.ComputeHash(File.ReadAllBytes(a))), "Hash is not found in base!", dir, "100 bytes", "a.iso" }, results.Row(0).Take(5));
-                Assert.Equal(Ui.Hex(sha.ComputeHash(File.ReadAllBytes(b))), results.Row(1)[0]);
+                Assert.Equal(new[] { Ui.Hex(sha.ComputeHash(File.ReadAllBytes(b))), "Hash is not found in base!", other, "200 bytes", "b.img" }, results.Row(1).Take(5));
+                Assert.Equal(dir, results.Row(2)[2]);
             }
         }
 

@@ -100,15 +100,15 @@ namespace WindowsGenuine_ISOVerifier.Tests
         }
 
         /// <summary>
-        /// Verifies a large (sparse) file with SHA-1: once its worker has made progress, runs the
-        /// action and then clicks Abort, and pumps until the worker has stopped. It answers the boxes
-        /// that open meanwhile and gives their captions.
+        /// Verifies a large (sparse) file, queued before the other files given, with SHA-1: once its
+        /// worker has made progress, runs the action and then clicks Abort, and pumps until the
+        /// worker has stopped. It answers the boxes that open meanwhile and gives their captions.
         /// </summary>
-        public static List<string> LargeRun(this Form1 form, string dir, Action whileHashing)
+        public static List<string> LargeRun(this Form1 form, string dir, Action whileHashing, params string[] queuedAfter)
         {
             string path = Path.Combine(dir, "large.iso");
             using (var stream = File.Create(path)) stream.SetLength(300L << 20);
-            form.AddFiles(path);
+            form.AddFiles(new[] { path }.Concat(queuedAfter).ToArray());
             var worker = form.Get<System.ComponentModel.BackgroundWorker>("backgroundWorker3");
             bool aborted = false;
             using (var boxes = new Boxes(form))

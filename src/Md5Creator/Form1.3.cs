@@ -508,11 +508,10 @@ namespace Md5Creator
                     // 4, with the separator taken from textBox25.
                     FileTextBox.Text = d.SubItems[2].Text + textBox25.Text + d.SubItems[4].Text;
                     deleteselected();
-                    // Drops one entry from listBox2 and shows its new count in label40.
-                    // RemoveAt(0) assumes the removed row matches the head of the list.
+                    // Drops the retried row's hash from listBox2 and shows its new count in label40.
                     if (listBox2.Items.Count > 0)
                     {
-                        listBox2.Items.RemoveAt(0);
+                        listBox2.Items.Remove(d.SubItems[0].Text);
                         label40.Text = listBox2.Items.Count.ToString();
                     }
                     // The row is re-queued in listView1's column order: path, name, size and

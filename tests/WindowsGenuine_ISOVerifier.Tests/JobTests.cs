@@ -230,13 +230,14 @@ namespace WindowsGenuine_ISOVerifier.Tests
         public void NotFoundSha1ResultIsRetriedWithSha256()
         {
             string dir = Ui.TempDir();
-            string a = Ui.MakeFile(dir, "a.iso", 4000);
+            string a = Ui.MakeFile(dir, "a.iso", 4000), b = Ui.MakeFile(dir, "b.exe", 5000), c = Ui.MakeFile(dir, "c.img", 6000);
             using (var form = Ui.Start())
             {
-                form.AddFiles(a);
+                form.AddFiles(a, b, c);
                 form.VerifyAll();
                 var results = form.Get<ListView>("listView2");
-                results.Select(0);
+                string aHash = results.Row(0)[0], cHash = results.Row(2)[0];
+                results.Select(1);
                 form.Get<ContextMenuStrip>("contextMenuStrip2").Raise("OnOpening", new CancelEventArgs());
                 var retry = form.Get<ToolStripMenuItem>("tryCheckUsingSHA256ToolStripMenuItem");
                 Assert.True(retry.Available);
@@ -245,10 +246,13 @@ namespace WindowsGenuine_ISOVerifier.Tests
                     retry.PerformClick();
                     Ui.PumpUntil(() => boxes.Captions.Contains("Verification complete!"));
                 }
-                using (var sha = SHA256.Create())
-                    Assert.Equal(new[] { Ui.Hex(sha.ComputeHash(File.ReadAllBytes(a))), NotFound, dir }, results.Row(0).Take(3));
-                Assert.Single(results.Items);
-                Assert.Equal("1", form.Text("label40"));
+                string bHash;
+                using (var sha = SHA256.Create()) bHash = Ui.Hex(sha.ComputeHash(File.ReadAllBytes(b)));
+                Assert.Equal(new[] { bHash, NotFound, dir, "4.88 KB", "b.exe" }, results.Row(2).Take(5));
+                Assert.Equal(3, results.Items.Count);
+                Assert.Equal("3", form.Text("label40"));
+                form.Get<ToolStripMenuItem>("copyAllHashesToolStripMenuItem2").PerformClick();
+                Assert.Equal(aHash + "\n" + cHash + "\n" + bHash, Clipboard.GetText());
                 Assert.True(form.Get<RadioButton>("radioButton2").Checked);
             }
         }

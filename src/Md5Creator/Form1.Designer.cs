@@ -226,6 +226,7 @@ namespace Md5Creator
             // 
             this.izlaz.Text = "Exit";
             this.izlaz.Name = "izlaz";
+            this.izlaz.Click += new System.EventHandler(this.Button5_Click_1);
             // 
             // editToolStripMenuItem
             // 

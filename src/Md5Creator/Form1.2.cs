@@ -24,6 +24,12 @@ namespace Md5Creator
             {
                 return;
             }
+            // A worker that failed (the file is gone, locked or unreadable) has no digest.
+            if (e.Error != null)
+            {
+                greska(e.Error);
+                return;
+            }
 
             var sb = new StringBuilder();
 

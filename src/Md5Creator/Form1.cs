@@ -117,6 +117,8 @@ namespace Md5Creator
             // When cancelled, e.Result is not read, so the hash text and the list are left as
             // Button3_Click_1 set them.
             if (e.Cancelled) return;
+            // A worker that failed (the file is gone, locked or unreadable) has no digest.
+            if (e.Error != null) { greska(e.Error); return; }
            
             StringBuilder str = new StringBuilder();
             label3.Visible = false;
@@ -674,6 +676,16 @@ namespace Md5Creator
         {
             long bajtova;
             if (long.TryParse(label21.Text, out bajtova)) label22.Text = (bajtova / 1048576).ToString();
+        }
+        /// <summary>
+        /// A hashing worker failed: the run stops as Abort stops it, with the file still queued,
+        /// and the error, which names the file, is shown.
+        /// </summary>
+        private void greska(Exception ex)
+        {
+            Button3_Click_1(this, EventArgs.Empty);
+            MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
+            xDialog.MsgBox.Show(ex.Message, "Warning!", xDialog.MsgBox.Buttons.OK, xDialog.MsgBox.Icon.Warning);
         }
         private void deletesve()
         {

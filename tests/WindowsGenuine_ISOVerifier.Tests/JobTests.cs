@@ -71,6 +71,12 @@ namespace WindowsGenuine_ISOVerifier.Tests
                 Assert.Equal("Size", form.Get<ListView>("listView1").Columns[2].Text);
                 Assert.False(form.Get<Button>("button3").Visible);
                 Assert.True(form.ControlBox);
+
+                Assert.Equal(new[] { "Warning!" }, form.VerifyRemovedFile(dir, 3));
+                Assert.Equal(new[] { dir, "gone.iso" }, form.Get<ListView>("listView1").Row(0).Take(2));
+                Assert.Equal(2, results.Items.Count);
+                Assert.True(form.Get<Button>("button4").Enabled);
+                Assert.True(form.ControlBox);
             }
         }
 
@@ -88,6 +94,11 @@ namespace WindowsGenuine_ISOVerifier.Tests
                     Assert.Equal(new[] { Ui.Hex(sha.ComputeHash(File.ReadAllBytes(a))), NotFound }, form.Get<ListView>("listView2").Row(0).Take(2));
                 Assert.Equal("Verify (SHA-256)", form.Text("button4"));
                 Assert.Equal(" Result of verification SHA-256  ( 1 ) ", form.Text("groupBox4"));
+
+                Assert.Equal(new[] { "Warning!" }, form.VerifyRemovedFile(dir, 4));
+                Assert.Equal(new[] { dir, "gone.iso" }, form.Get<ListView>("listView1").Row(0).Take(2));
+                Assert.True(form.Get<Button>("button4").Enabled);
+                Assert.True(form.ControlBox);
             }
         }
 

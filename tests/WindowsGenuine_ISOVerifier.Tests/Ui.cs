@@ -100,6 +100,24 @@ namespace WindowsGenuine_ISOVerifier.Tests
         }
 
         /// <summary>
+        /// Queues a file, removes it from disk and clicks Verify: pumps until the worker (3: SHA-1,
+        /// 4: SHA-256) has failed on it and a box has opened, and gives the boxes' captions.
+        /// </summary>
+        public static List<string> VerifyRemovedFile(this Form1 form, string dir, int worker)
+        {
+            string path = MakeFile(dir, "gone.iso", 10);
+            form.AddFiles(path);
+            File.Delete(path);
+            var hashing = form.Get<System.ComponentModel.BackgroundWorker>("backgroundWorker" + worker);
+            using (var boxes = new Boxes(form))
+            {
+                form.Get<Button>("button4").PerformClick();
+                PumpUntil(() => !hashing.IsBusy && boxes.Captions.Count > 0);
+                return boxes.Captions;
+            }
+        }
+
+        /// <summary>
         /// Verifies a large (sparse) file, queued before the other files given, with SHA-1: once its
         /// worker has made progress, runs the action and then clicks Abort, and pumps until the
         /// worker has stopped. It answers the boxes that open meanwhile and gives their captions.

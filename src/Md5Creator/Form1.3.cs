@@ -507,6 +507,10 @@ namespace Md5Creator
                     // The full path is rebuilt as directory + separator + name from columns 2 and
                     // 4, with the separator taken from textBox25.
                     FileTextBox.Text = d.SubItems[2].Text + textBox25.Text + d.SubItems[4].Text;
+                    // The size in GB and the creation time of the re-queued row come from the file;
+                    // they are read before the result row is deleted.
+                    System.IO.FileInfo fi = new System.IO.FileInfo(FileTextBox.Text);
+                    string gb = System.Math.Round(fi.Length / 1073741824m, 2).ToString();
                     deleteselected();
                     // Drops the retried row's hash from listBox2 and shows its new count in label40.
                     if (listBox2.Items.Count > 0)
@@ -514,9 +518,10 @@ namespace Md5Creator
                         listBox2.Items.Remove(d.SubItems[0].Text);
                         label40.Text = listBox2.Items.Count.ToString();
                     }
-                    // The row is re-queued in listView1's column order: path, name, size and
-                    // extension. Column 5 of the result row holds the extension.
-                    var item = new System.Windows.Forms.ListViewItem(new[] { d.SubItems[2].Text, d.SubItems[4].Text, d.SubItems[3].Text, d.SubItems[5].Text });
+                    // The row is re-queued in listView1's column order: path, name, size,
+                    // extension, size in GB and creation time. Column 5 of the result row holds the
+                    // extension.
+                    var item = new System.Windows.Forms.ListViewItem(new[] { d.SubItems[2].Text, d.SubItems[4].Text, d.SubItems[3].Text, d.SubItems[5].Text, gb, fi.CreationTime.ToString() });
                     listView1.Items.Add(item);
                     item.BackColor = System.Drawing.Color.FromArgb(180, 220, 240);
                     label41.Text = "( " + listView1.Items.Count.ToString() + " ) remaining items";

@@ -255,6 +255,8 @@ namespace WindowsGenuine_ISOVerifier.Tests
                 using (var boxes = new Boxes(form))
                 {
                     retry.PerformClick();
+                    form.Get<Timer>("timer10").Raise("OnTick");
+                    Assert.Equal("Total size: " + 0.00m + " GB", form.Get<ListView>("listView1").Columns[2].Text);
                     Ui.PumpUntil(() => boxes.Captions.Contains("Verification complete!"));
                 }
                 string bHash;

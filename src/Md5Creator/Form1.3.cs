@@ -851,15 +851,16 @@ namespace Md5Creator
         {
             try
             {
-                // Replace removes every ": " in the text, not only the leading one. Each
-                // assignment raises this handler again until no prefix is left.
+                // Replace removes every ": " in the text, not only the leading one; a leading "- "
+                // is cut off alone, since a file name may hold "- ". Each assignment raises this
+                // handler again until no prefix is left.
                 if (textBox10.Text.StartsWith(": "))
                 {
                     textBox10.Text = textBox10.Text.Replace(": ", "");
                 }
                 if (textBox10.Text.StartsWith("- "))
                 {
-                    textBox10.Text = textBox10.Text.Replace("- ", "");
+                    textBox10.Text = textBox10.Text.Substring(2);
                 }
             }
             catch
@@ -1002,7 +1003,7 @@ namespace Md5Creator
                 }
                 if (textBox18.Text.StartsWith("- "))
                 {
-                    textBox18.Text = textBox18.Text.Replace("- ", "");
+                    textBox18.Text = textBox18.Text.Substring(2);
                 }
             }
             catch

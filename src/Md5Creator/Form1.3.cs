@@ -931,8 +931,11 @@ namespace Md5Creator
                     }
                 }
             }
-            catch
+            catch (System.Exception ex)
             {
+                // The move failed (the target exists, or the file is locked): the user is told.
+                MsgBoxHelper.PrepToCenterMsgBoxOnForm((System.Windows.Forms.Form)this);
+                xDialog.MsgBox.Show(ex.Message, "Warning!", xDialog.MsgBox.Buttons.OK, xDialog.MsgBox.Icon.Warning);
             }
         }
 

@@ -214,10 +214,8 @@ namespace Md5Creator
                         + "Path: " + lvi.SubItems[2].Text + System.Environment.NewLine + "Name of input file: " + lvi.SubItems[4].Text + System.Environment.NewLine + "Size: " +
                         lvi.SubItems[3].Text);
                     string s = textBox27.Text;
-                    System.Diagnostics.Process.Start("notepad.exe", path);
-                    // Notepad is started before the file is written, so it can open a missing or
-                    // partly written file. The write and the Hidden and System attributes depend
-                    // on this using block finishing in time.
+                    // Notepad is started once this using block has written the file and set its
+                    // Hidden and System attributes.
                     using (System.IO.StreamWriter sw = new System.IO.StreamWriter(path))
                     {
                         sw.WriteLine(s);
@@ -229,6 +227,7 @@ namespace Md5Creator
                         System.IO.File.SetAttributes(path, (System.IO.File.GetAttributes(path) |
                             System.IO.FileAttributes.System));
                     }
+                    System.Diagnostics.Process.Start("notepad.exe", path);
                     textBox27.Text = "";
                 }
                 if (radioButton2.Checked == true && listView2.SelectedItems.Count > 0)
@@ -241,7 +240,6 @@ namespace Md5Creator
                         + "Path: " + lvi.SubItems[2].Text + System.Environment.NewLine + "Name of input file: " + lvi.SubItems[4].Text + System.Environment.NewLine + "Size: " +
                         lvi.SubItems[3].Text);
                     string s = textBox27.Text;
-                    System.Diagnostics.Process.Start("notepad.exe", path);
                     using (System.IO.StreamWriter sw = new System.IO.StreamWriter(path))
                     {
                         sw.WriteLine(s);
@@ -250,6 +248,7 @@ namespace Md5Creator
                         System.IO.File.SetAttributes(path, (System.IO.File.GetAttributes(path) |
                             System.IO.FileAttributes.System));
                     }
+                    System.Diagnostics.Process.Start("notepad.exe", path);
                     textBox27.Text = "";
                 }
             }
@@ -272,7 +271,6 @@ namespace Md5Creator
                         + "Path: " + lvi.SubItems[2].Text + System.Environment.NewLine + "Name: " + lvi.SubItems[4].Text + System.Environment.NewLine + "Size: " +
                         lvi.SubItems[3].Text);
                     string s = textBox27.Text;
-                    System.Diagnostics.Process.Start("notepad.exe", path);
                     using (System.IO.StreamWriter sw = new System.IO.StreamWriter(path))
                     {
                         sw.WriteLine(s);
@@ -281,6 +279,7 @@ namespace Md5Creator
                         System.IO.File.SetAttributes(path, (System.IO.File.GetAttributes(path) |
                             System.IO.FileAttributes.System));
                     }
+                    System.Diagnostics.Process.Start("notepad.exe", path);
                     textBox27.Text = "";
                 }
 
@@ -294,7 +293,6 @@ namespace Md5Creator
                         + "Path: " + lvi.SubItems[2].Text + System.Environment.NewLine + "Name: " + lvi.SubItems[4].Text + System.Environment.NewLine + "Size: " +
                         lvi.SubItems[3].Text);
                     string s = textBox27.Text;
-                    System.Diagnostics.Process.Start("notepad.exe", path);
                     using (System.IO.StreamWriter sw = new System.IO.StreamWriter(path))
                     {
                         sw.WriteLine(s);
@@ -303,6 +301,7 @@ namespace Md5Creator
                         System.IO.File.SetAttributes(path, (System.IO.File.GetAttributes(path) |
                             System.IO.FileAttributes.System));
                     }
+                    System.Diagnostics.Process.Start("notepad.exe", path);
                     textBox27.Text = "";
                 }
             }
@@ -351,7 +350,6 @@ namespace Md5Creator
                     textBox27.AppendText("File:" + System.Environment.NewLine + "Path: " + lvi.SubItems[0].Text + System.Environment.NewLine + "Name: " + lvi.SubItems[1].Text + System.Environment.NewLine + "Size: " + lvi.SubItems[2].Text + System.Environment.NewLine + "Extension: " + lvi.SubItems[3].Text + System.Environment.NewLine
                         + "Created: " + lvi.SubItems[5].Text);
                     string s = textBox27.Text;
-                    System.Diagnostics.Process.Start("notepad.exe", path);
                     using (System.IO.StreamWriter sw = new System.IO.StreamWriter(path))
                     {
                         sw.WriteLine(s);
@@ -360,6 +358,7 @@ namespace Md5Creator
                         System.IO.File.SetAttributes(path, (System.IO.File.GetAttributes(path) |
                             System.IO.FileAttributes.System));
                     }
+                    System.Diagnostics.Process.Start("notepad.exe", path);
                     textBox27.Text = "";
 
                 }
@@ -418,7 +417,6 @@ namespace Md5Creator
                     textBox27.AppendText("File:" + System.Environment.NewLine + "Path: " + lvi.SubItems[0].Text + System.Environment.NewLine + "Name: " + lvi.SubItems[1].Text + System.Environment.NewLine + "Size: " + lvi.SubItems[2].Text + System.Environment.NewLine + "Extension: " + lvi.SubItems[3].Text + System.Environment.NewLine
                         + "Created: " + lvi.SubItems[5].Text);
                     string s = textBox27.Text;
-                    System.Diagnostics.Process.Start("notepad.exe", path);
                     using (System.IO.StreamWriter sw = new System.IO.StreamWriter(path))
                     {
                         sw.WriteLine(s);
@@ -427,6 +425,7 @@ namespace Md5Creator
                         System.IO.File.SetAttributes(path, (System.IO.File.GetAttributes(path) |
                             System.IO.FileAttributes.System));
                     }
+                    System.Diagnostics.Process.Start("notepad.exe", path);
                     textBox27.Text = "";
                 }
             }

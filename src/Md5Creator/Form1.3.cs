@@ -434,9 +434,12 @@ namespace Md5Creator
             }
         }
 
+        // One ToolTip serves the path box; each MouseEnter sets it up and gives it the path again.
+        private System.Windows.Forms.ToolTip tt;
+
         private void TextBox29_MouseEnter(object sender, System.EventArgs e)
         {
-            System.Windows.Forms.ToolTip tt = new System.Windows.Forms.ToolTip();
+            if (tt == null) tt = new System.Windows.Forms.ToolTip();
             tt.ToolTipTitle = "Full path";
             tt.UseFading = true;
             tt.UseAnimation = true;

@@ -740,9 +740,9 @@ namespace Md5Creator
 
         private void Timer11_Tick(object sender, System.EventArgs e)
         {
-            // Only minutes and seconds are shown, so a run over an hour wraps back to 00 minutes.
-            toolStripStatusLabel1.Text = "Please wait...    " + label11.Text + " " + stopWatch.Elapsed.Minutes.ToString("00") + ":" + stopWatch.Elapsed.Seconds.ToString("00") + "  | Checksums calculating...";
-            label47.Text = label11.Text + " " + stopWatch.Elapsed.Minutes.ToString("00") + ":" + stopWatch.Elapsed.Seconds.ToString("00") + "  | ";
+            // Minutes are counted in total, so a run over an hour shows, for example, 75:03.
+            toolStripStatusLabel1.Text = "Please wait...    " + label11.Text + " " + ((int)stopWatch.Elapsed.TotalMinutes).ToString("00") + ":" + stopWatch.Elapsed.Seconds.ToString("00") + "  | Checksums calculating...";
+            label47.Text = label11.Text + " " + ((int)stopWatch.Elapsed.TotalMinutes).ToString("00") + ":" + stopWatch.Elapsed.Seconds.ToString("00") + "  | ";
         }
 
         private void Timer12_Tick(object sender, System.EventArgs e)

@@ -105,9 +105,9 @@ namespace Md5Creator
         }
         /// <summary>
         /// Runs on the UI thread when the SHA-1 pass ends. On cancel it only stops timer9 and
-        /// returns. Otherwise it formats the digest, runs the lookup chain, records the result,
-        /// removes the finished item from listView1, and either starts the next item or restores
-        /// the idle UI.
+        /// returns; on a worker error, greska stops the run. Otherwise it formats the digest, runs
+        /// the lookup chain, records the result, removes the finished item from listView1, and
+        /// either starts the next item or restores the idle UI.
         /// </summary>
         private void BackgroundWorker3_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {

@@ -6,7 +6,7 @@ namespace Md5Creator
         {
             try
             {
-                MsgBoxHelper.PrepToCenterMsgBoxOnForm((System.Windows.Forms.Form)this);
+                MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
                 System.Windows.Forms.DialogResult dialogResult = xDialog.MsgBox.Show("Do you want to delete content?", "Warning - Delete", xDialog.MsgBox.Buttons.YesNo, xDialog.MsgBox.Icon.Warning);
                 if (dialogResult == System.Windows.Forms.DialogResult.Yes)
                 {
@@ -160,7 +160,7 @@ namespace Md5Creator
                 {
                     listView1.Items[0].Selected = true;
                     listView1.Select();
-                    MsgBoxHelper.PrepToCenterMsgBoxOnForm((System.Windows.Forms.Form)this);
+                    MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
                     xDialog.MsgBox.Show("Operations are in progress!" + System.Environment.NewLine + "Please wait...", "Warning!", xDialog.MsgBox.Buttons.OK, xDialog.MsgBox.Icon.Warning);
                     if (listView1.Items.Count > 0)
                     {
@@ -321,7 +321,7 @@ namespace Md5Creator
                 {
                     listView2.Items[0].Selected = true;
                     listView2.Select();
-                    MsgBoxHelper.PrepToCenterMsgBoxOnForm((System.Windows.Forms.Form)this);
+                    MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
                     xDialog.MsgBox.Show("Operations are in progress!" + System.Environment.NewLine + "Please wait...", "Warning!", xDialog.MsgBox.Buttons.OK, xDialog.MsgBox.Icon.Warning);
                     if (listView2.Items.Count > 0)
                     {
@@ -936,7 +936,7 @@ namespace Md5Creator
             catch (System.Exception ex)
             {
                 // The move failed (the target exists, or the file is locked): the user is told.
-                MsgBoxHelper.PrepToCenterMsgBoxOnForm((System.Windows.Forms.Form)this);
+                MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
                 xDialog.MsgBox.Show(ex.Message, "Warning!", xDialog.MsgBox.Buttons.OK, xDialog.MsgBox.Icon.Warning);
             }
         }

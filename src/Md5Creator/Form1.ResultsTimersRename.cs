@@ -213,12 +213,11 @@ namespace Md5Creator
                     textBox27.AppendText("File:" + System.Environment.NewLine + "Hashes: SHA1: " + lvi.SubItems[0].Text + System.Environment.NewLine + "Result of verification: " + lvi.SubItems[1].Text + System.Environment.NewLine
                         + "Path: " + lvi.SubItems[2].Text + System.Environment.NewLine + "Name of input file: " + lvi.SubItems[4].Text + System.Environment.NewLine + "Size: " +
                         lvi.SubItems[3].Text);
-                    string s = textBox27.Text;
                     // Notepad is started once this using block has written the file and set its
                     // Hidden and System attributes.
                     using (System.IO.StreamWriter sw = new System.IO.StreamWriter(path))
                     {
-                        sw.WriteLine(s);
+                        sw.WriteLine(textBox27.Text);
                         // Attributes are set while the writer still holds the file open; an access
                         // error here lands in the empty catch after the text may already be
                         // written.
@@ -239,10 +238,9 @@ namespace Md5Creator
                     textBox27.AppendText("File:" + System.Environment.NewLine + "Hashes: SHA256: " + lvi.SubItems[0].Text + System.Environment.NewLine + "Result of verification: " + lvi.SubItems[1].Text + System.Environment.NewLine
                         + "Path: " + lvi.SubItems[2].Text + System.Environment.NewLine + "Name of input file: " + lvi.SubItems[4].Text + System.Environment.NewLine + "Size: " +
                         lvi.SubItems[3].Text);
-                    string s = textBox27.Text;
                     using (System.IO.StreamWriter sw = new System.IO.StreamWriter(path))
                     {
-                        sw.WriteLine(s);
+                        sw.WriteLine(textBox27.Text);
                         System.IO.File.SetAttributes(path, (System.IO.File.GetAttributes(path) |
                             System.IO.FileAttributes.Hidden));
                         System.IO.File.SetAttributes(path, (System.IO.File.GetAttributes(path) |
@@ -270,10 +268,9 @@ namespace Md5Creator
                     textBox27.AppendText("File:" + System.Environment.NewLine + "Hashes: SHA1: " + lvi.SubItems[0].Text + System.Environment.NewLine + "Result of verification: " + lvi.SubItems[1].Text + System.Environment.NewLine
                         + "Path: " + lvi.SubItems[2].Text + System.Environment.NewLine + "Name: " + lvi.SubItems[4].Text + System.Environment.NewLine + "Size: " +
                         lvi.SubItems[3].Text);
-                    string s = textBox27.Text;
                     using (System.IO.StreamWriter sw = new System.IO.StreamWriter(path))
                     {
-                        sw.WriteLine(s);
+                        sw.WriteLine(textBox27.Text);
                         System.IO.File.SetAttributes(path, (System.IO.File.GetAttributes(path) |
                             System.IO.FileAttributes.Hidden));
                         System.IO.File.SetAttributes(path, (System.IO.File.GetAttributes(path) |
@@ -292,10 +289,9 @@ namespace Md5Creator
                     textBox27.AppendText("File:" + System.Environment.NewLine + "Hashes: SHA256: " + lvi.SubItems[0].Text + System.Environment.NewLine + "Result of verification: " + lvi.SubItems[1].Text + System.Environment.NewLine
                         + "Path: " + lvi.SubItems[2].Text + System.Environment.NewLine + "Name: " + lvi.SubItems[4].Text + System.Environment.NewLine + "Size: " +
                         lvi.SubItems[3].Text);
-                    string s = textBox27.Text;
                     using (System.IO.StreamWriter sw = new System.IO.StreamWriter(path))
                     {
-                        sw.WriteLine(s);
+                        sw.WriteLine(textBox27.Text);
                         System.IO.File.SetAttributes(path, (System.IO.File.GetAttributes(path) |
                             System.IO.FileAttributes.Hidden));
                         System.IO.File.SetAttributes(path, (System.IO.File.GetAttributes(path) |
@@ -349,10 +345,9 @@ namespace Md5Creator
                     System.Windows.Forms.ListViewItem lvi = listView1.SelectedItems[0];
                     textBox27.AppendText("File:" + System.Environment.NewLine + "Path: " + lvi.SubItems[0].Text + System.Environment.NewLine + "Name: " + lvi.SubItems[1].Text + System.Environment.NewLine + "Size: " + lvi.SubItems[2].Text + System.Environment.NewLine + "Extension: " + lvi.SubItems[3].Text + System.Environment.NewLine
                         + "Created: " + lvi.SubItems[5].Text);
-                    string s = textBox27.Text;
                     using (System.IO.StreamWriter sw = new System.IO.StreamWriter(path))
                     {
-                        sw.WriteLine(s);
+                        sw.WriteLine(textBox27.Text);
                         System.IO.File.SetAttributes(path, (System.IO.File.GetAttributes(path) |
                             System.IO.FileAttributes.Hidden));
                         System.IO.File.SetAttributes(path, (System.IO.File.GetAttributes(path) |
@@ -416,10 +411,9 @@ namespace Md5Creator
                     System.Windows.Forms.ListViewItem lvi = listView1.SelectedItems[0];
                     textBox27.AppendText("File:" + System.Environment.NewLine + "Path: " + lvi.SubItems[0].Text + System.Environment.NewLine + "Name: " + lvi.SubItems[1].Text + System.Environment.NewLine + "Size: " + lvi.SubItems[2].Text + System.Environment.NewLine + "Extension: " + lvi.SubItems[3].Text + System.Environment.NewLine
                         + "Created: " + lvi.SubItems[5].Text);
-                    string s = textBox27.Text;
                     using (System.IO.StreamWriter sw = new System.IO.StreamWriter(path))
                     {
-                        sw.WriteLine(s);
+                        sw.WriteLine(textBox27.Text);
                         System.IO.File.SetAttributes(path, (System.IO.File.GetAttributes(path) |
                             System.IO.FileAttributes.Hidden));
                         System.IO.File.SetAttributes(path, (System.IO.File.GetAttributes(path) |

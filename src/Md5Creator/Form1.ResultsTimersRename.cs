@@ -375,26 +375,26 @@ namespace Md5Creator
                     listView1.Items[0].SubItems[0].Text = "(" + ProgressBar.Value + "%) " + textBox26.Text;
                 }
             }
-            int count;
+            int files;
             // The running total adds listView1 items to the listBox3 entries, and the 99 threshold
             // picks the status text style to match Timer9.
-            int count1 = listView1.Items.Count + listBox3.Items.Count;
-            if (int.TryParse(textBox35.Text, out count))
+            int items = listView1.Items.Count + listBox3.Items.Count;
+            if (int.TryParse(textBox35.Text, out files))
             {
-                if (count1 <= 99)
+                if (items <= 99)
                 {
                     // Shows the 1-based number of the file in progress, which is one past the
                     // listBox3 count.
-                    int count2 = listBox3.Items.Count + 1;
+                    int current = listBox3.Items.Count + 1;
                     toolStripStatusLabel2.Text = ProgressBar.Value + "%";
-                    toolStripStatusLabel3.Text = count2 + "/" + count + " files...";
+                    toolStripStatusLabel3.Text = current + "/" + files + " files...";
                     toolStripStatusLabel4.Text = label46.Text.ToString();
                 }
-                if (count1 > 99)
+                if (items > 99)
                 {
-                    int count2 = listBox3.Items.Count + 1;
+                    int current = listBox3.Items.Count + 1;
                     toolStripStatusLabel2.Text = ProgressBar.Value + "%";
-                    toolStripStatusLabel3.Text = count2 + "/" + count + " files  ";
+                    toolStripStatusLabel3.Text = current + "/" + files + " files  ";
                 }
             }
         }
@@ -610,13 +610,13 @@ namespace Md5Creator
 
         private void CalculateTotalSize()
         {
-            decimal aaa;
-            aaa = 0;
+            decimal totalSize;
+            totalSize = 0;
             for (int i = 0; i < listView1.Items.Count; i++)
             {
                 // Column 4 must hold a number that decimal.Parse accepts under the current
                 // culture; a bad value throws out to Timer10's empty catch.
-                aaa = aaa + decimal.Parse(listView1.Items[i].SubItems[4].Text);
+                totalSize = totalSize + decimal.Parse(listView1.Items[i].SubItems[4].Text);
             }
             foreach (System.Windows.Forms.ColumnHeader column in listView1.Columns)
             {
@@ -624,7 +624,7 @@ namespace Md5Creator
                 // the header must change together or later ticks find no column.
                 if (column.Text == label45.Text)
                 {
-                    label45.Text = "Total size: " + aaa.ToString() + " GB";
+                    label45.Text = "Total size: " + totalSize.ToString() + " GB";
                     column.Text = label45.Text.ToString();
                     // An empty list brings the header back to "Size", so the next tick can find it
                     // again.
@@ -641,29 +641,29 @@ namespace Md5Creator
         {
             try
             {
-                int count;
-                int count1;
-                int count3;
-                int count4;
-                int count2 = listView1.Items.Count + listView2.Items.Count;
-                if (int.TryParse(textBox34.Text, out count) && int.TryParse(textBox35.Text, out count1))
+                int done;
+                int files;
+                int share;
+                int maximum;
+                int items = listView1.Items.Count + listView2.Items.Count;
+                if (int.TryParse(textBox34.Text, out done) && int.TryParse(textBox35.Text, out files))
                 {
-                    if (count2 <= 99)
+                    if (items <= 99)
                     {
-                        // count1 comes from textBox35; zero throws DivideByZeroException here, and
+                        // files comes from textBox35; zero throws DivideByZeroException here, and
                         // the empty catch skips the whole tick.
-                        count3 = 99 / count1;
-                        // count4 is the largest multiple of count1 not above 99, e.g. 7 files
+                        share = 99 / files;
+                        // maximum is the largest multiple of files not above 99, e.g. 7 files
                         // gives 99/7 = 14 and 14*7 = 98, so rem = 2 is what is missing to reach
                         // 100.
-                        count4 = count1 * count3;
-                        int rem = 100 - count4;
-                        toolStripProgressBar2.Maximum = count4;
+                        maximum = files * share;
+                        int rem = 100 - maximum;
+                        toolStripProgressBar2.Maximum = maximum;
                         // Adds this file's share of the per-file bar to the completed count, using
                         // integer division, e.g. 50% over 4 files adds 12. If the sum exceeds
                         // Maximum the setter throws and the catch leaves the bar unchanged for
                         // this tick.
-                        toolStripProgressBar2.Value = (count + ProgressBar.Value / count1);
+                        toolStripProgressBar2.Value = (done + ProgressBar.Value / files);
                         label46.Text = toolStripProgressBar2.Value.ToString() + "%";
                         // From 30 on, the label adds rem so that the text can reach 100% even
                         // though Maximum is below 100.
@@ -675,10 +675,10 @@ namespace Md5Creator
                     }
                     // Above 99 items the bar counts whole files instead of percent, so Maximum is
                     // the file count and Value is one past the completed count.
-                    if (count2 > 99)
+                    if (items > 99)
                     {
-                        toolStripProgressBar2.Maximum = count1;
-                        toolStripProgressBar2.Value = (count + 1);
+                        toolStripProgressBar2.Maximum = files;
+                        toolStripProgressBar2.Value = (done + 1);
                         toolStripProgressBar1.Value = ProgressBar.Value;
                     }
                 }
@@ -692,24 +692,23 @@ namespace Md5Creator
         {
             try
             {
-                int count;
-                if (int.TryParse(label22.Text, out count))
+                int megabytes;
+                if (int.TryParse(label22.Text, out megabytes))
                 {
-                    if (count == 1)
+                    if (megabytes == 1)
                     {
                         label23.Text = "1 MB";
                     }
-                    else if (count < 1024)
+                    else if (megabytes < 1024)
                     {
                         // The "#.#0" format always shows two decimals, e.g. 512 gives "512.00 MB".
                         // Values of 1048576 and up leave the label unchanged.
-                        label23.Text = string.Format("{0:#.#0} MB", (count));
+                        label23.Text = string.Format("{0:#.#0} MB", (megabytes));
                     }
-                    else if (count < 1048576)
+                    else if (megabytes < 1048576)
                     {
                         // label22 holds megabytes; 2560 / 1024 = 2.5, shown as "2.50 GB".
-                        float calcantity = (count / 1024f);
-                        label23.Text = string.Format("{0:#.#0} GB", (calcantity));
+                        label23.Text = string.Format("{0:#.#0} GB", (megabytes / 1024f));
                     }
                 }
             }
